@@ -1,0 +1,17 @@
+using System.IO.Ports;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+namespace MiQVNA
+{
+    #region Interface
+
+    public delegate void __mvnaVNAMain_evtDataChangeEventHandler([In] int TraceNr, [In] int NrTraces);
+
+    public delegate void __mvnaVNAMain_evtMeasurementChangeEventHandler();
+
+    public delegate void __mvnaVNAMain_evtSweepProgressEventHandler([In] int PointsReceived, [In] int PointsTotal);
+
+    public delegate void __mvnaVNAMain_evtSystemStatusEventHandler([In] mvnaVNAStatus Status);
+    #endregion
+}

@@ -1,4 +1,3 @@
-using System.IO.Ports;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 
 namespace MiQVNA
 {
-    #region Interface
-
     public delegate void __mvnaVNAMain_evtDataChangeEventHandler([In] int TraceNr, [In] int NrTraces);
 
     public delegate void __mvnaVNAMain_evtMeasurementChangeEventHandler();
@@ -12,5 +10,4 @@ namespace MiQVNA
     public delegate void __mvnaVNAMain_evtSweepProgressEventHandler([In] int PointsReceived, [In] int PointsTotal);
 
     public delegate void __mvnaVNAMain_evtSystemStatusEventHandler([In] mvnaVNAStatus Status);
-    #endregion
 }
